@@ -1,0 +1,10 @@
+namespace ZenriVel.UI.Services.Windows
+{
+    /// <summary>
+    /// Returning false vetoes the close.
+    /// </summary>
+    public interface ICanCloseWindow
+    {
+        bool CanCloseWindow();
+    }
+}
