@@ -2890,6 +2890,18 @@ namespace ZenriVel.UI.Properties {
             }
         }
         
+        public static string UIDispatcherNotSetMessage {
+            get {
+                return ResourceManager.GetString("UIDispatcherNotSetMessage", resourceCulture);
+            }
+        }
+        
+        public static string UIDispatcherSetInstructions {
+            get {
+                return ResourceManager.GetString("UIDispatcherSetInstructions", resourceCulture);
+            }
+        }
+        
         public static string UnitId {
             get {
                 return ResourceManager.GetString(StringDecoder.Decode(350662955 ^ 350675863), resourceCulture);

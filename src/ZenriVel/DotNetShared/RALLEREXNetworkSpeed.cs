@@ -1,0 +1,8 @@
+namespace ZenriVel.DotNetShared;
+
+/// <summary>
+/// The highest network speed that a serial port supports.
+/// </summary>
+public enum RALLEREXNetworkSpeed
+{
+}
