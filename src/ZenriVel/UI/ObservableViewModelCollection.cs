@@ -31,6 +31,24 @@ public sealed class ObservableViewModelCollection<TViewModel, TModel>
     private readonly INotifyCollectionChanged source;
 
     /// <summary>
+    /// Initializes a new instance of the <see cref="ObservableViewModelCollection{TViewModel, TModel}" />
+    /// class that holds a view model for each model in <paramref name="source"/> and follows its changes.
+    /// </summary>
+    /// <param name="source">
+    /// The externally managed collection of models.
+    /// </param>
+    /// <param name="viewModelFactory">
+    /// Creates the view model for a model.
+    /// </param>
+    public ObservableViewModelCollection(ObservableCollection<TModel> source, Func<TModel, TViewModel> viewModelFactory)
+    {
+        this.viewModelFactory = viewModelFactory;
+        this.source = source;
+        InsertItems(source, 0);
+        source.CollectionChanged += HandleCollectionChanged;
+    }
+
+    /// <summary>
     /// Releases the managed view models from this collection and removes any
     /// event subscriptions to the externally managed collection.
     /// </summary>
