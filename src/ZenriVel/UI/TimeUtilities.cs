@@ -106,9 +106,7 @@ public static class TimeUtilities {
             } else if (displayDate.DayOfYear != (startDate?.DayOfYear ?? referenceDate.DayOfYear)) {
                 string pattern = culture.DateTimeFormat.MonthDayPattern;
 
-                // Every "d" in the month-day pattern, including any inside "dd", becomes a minute
-                // specifier.
-                pattern = pattern.Replace("d", "m");
+                pattern = pattern.Replace("MMMM", "MMM"); // Replace the full month with an abbreviation.
                 datePrefix = displayDate.ToString(pattern);
             }
         } else if (daysApart == 1) {
