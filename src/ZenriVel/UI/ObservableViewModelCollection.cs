@@ -57,6 +57,7 @@ public sealed class ObservableViewModelCollection<TViewModel, TModel>
         // Unsubscribing before clearing keeps source events from reaching a collection that is
         // being emptied.
         source.CollectionChanged -= HandleCollectionChanged;
+        ReleaseViewModels(this);
         Clear();
     }
 
@@ -94,7 +95,10 @@ public sealed class ObservableViewModelCollection<TViewModel, TModel>
                         // reinserted at the new index rather than rebuilt by the factory.
                         var buffer = this.Skip(e.OldStartingIndex).Take(e.OldItems.Count).ToList();
                         RemoveItems(e.OldItems, e.OldStartingIndex);
-                        InsertItems(buffer, e.NewStartingIndex);
+                        for (int i = 0; i < buffer.Count; i++)
+                        {
+                            Insert(e.NewStartingIndex + i, buffer[i]);
+                        }
                     }
                 }
                 break;
@@ -102,19 +106,21 @@ public sealed class ObservableViewModelCollection<TViewModel, TModel>
             case NotifyCollectionChangedAction.Remove:
                 // Removal goes by position only, so this collection must stay index-aligned with
                 // the source for the right view models to go.
+                ReleaseViewModels(this.Skip(e.OldStartingIndex).Take(e.OldItems?.Count ?? 0).ToList());
                 RemoveItems(e.OldItems, e.OldStartingIndex);
                 break;
 
             case NotifyCollectionChangedAction.Replace:
                 // Removing and then inserting yields a fresh view model from the factory for each
-                // replaced model.
+                // replaced model; the dropped view models get Cleanup first.
+                ReleaseViewModels(this.Skip(e.OldStartingIndex).Take(e.OldItems?.Count ?? 0).ToList());
                 RemoveItems(e.OldItems, e.OldStartingIndex);
                 InsertItems(e.NewItems, e.NewStartingIndex);
                 break;
 
             case NotifyCollectionChangedAction.Reset:
-                // Every current view model gets Cleanup before the list is emptied; Remove and
-                // Replace do not call Cleanup on the items they drop.
+                // Every current view model gets Cleanup before the list is emptied, as on Remove
+                // and Replace.
                 ReleaseViewModels(this);
                 Clear();
                 // Reset events usually carry no NewItems, so this often leaves the collection
