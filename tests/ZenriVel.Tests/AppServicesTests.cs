@@ -16,6 +16,9 @@ public class AppServicesTests
         };
 
         Assert.Equal("-e a.seq b.seq  -n  -a ", args.CommandLine);
+
+        args = new SequencerCmdLineArgs { FilesToEdit = ["My Shows/a.seq", "b.seq"] };
+        Assert.Equal("-e \"My Shows/a.seq\" b.seq ", args.CommandLine);
     }
 
     [Fact]

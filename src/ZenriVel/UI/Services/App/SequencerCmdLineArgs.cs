@@ -64,9 +64,8 @@ public sealed class SequencerCmdLineArgs
             // runs twice.
             if (FilesToEdit.Any())
             {
-                // The file names are joined as they are, so a name that contains spaces splits
-                // into several arguments.
-                lst.Add("-e " + string.Join(" ", FilesToEdit) + " ");
+                // A file name that contains spaces is quoted so that it stays one argument.
+                lst.Add("-e " + string.Join(" ", FilesToEdit.Select(f => f.Contains(' ') ? "\"" + f + "\"" : f)) + " ");
             }
 
             if (NewMusicalSequence)
