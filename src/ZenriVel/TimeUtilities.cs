@@ -256,7 +256,7 @@ public static class TimeUtilities
             if (displayDate.Year != referenceDate.Year)
             {
                 // Uses the current thread culture, not the culture parameter; the same holds for
-                // the other ToShortTimeString and ToString calls below that take no culture.
+                // the ToShortTimeString calls below.
                 dateString = displayDate.ToShortDateString();
             }
             else if (displayDate.DayOfYear != (startDate?.DayOfYear ?? referenceDate.DayOfYear))
@@ -265,22 +265,21 @@ public static class TimeUtilities
                 // For example, "MMMM d" becomes "MMM d", giving a short month name such as "Mar
                 // 5".
                 pattern = pattern.Replace("MMMM", "MMM"); // Replace the full month with an abbreviation.
-                dateString = displayDate.ToString(pattern);
+                dateString = displayDate.ToString(pattern, culture);
             }
         }
         else if (daysDifference == 1)
         {
-            // Day-of-year comparisons ignore the year, so across a new year the later date can
-            // compare as the earlier day.
-            int startDay = startDate?.DayOfYear ?? referenceDate.DayOfYear;
+            // Whole dates are compared, so across a new year the later date stays the later day.
+            DateTime startDay = (startDate ?? referenceDate).Date;
 
             // Yesterday or tomorrow only happens when it's not the first day of the search.
             // Otherwise it comes out as confusing.
-            if (displayDate.DayOfYear < startDay)
+            if (displayDate.Date < startDay)
             {
                 dateString = Resources.Yesterday;
             }
-            else if (displayDate.DayOfYear > startDay)
+            else if (displayDate.Date > startDay)
             {
                 dateString = Resources.Tomorrow;
             }
@@ -293,7 +292,7 @@ public static class TimeUtilities
             {
                 // "ddd" gives the abbreviated day name; this branch also handles zero days apart
                 // when a start date is on another day.
-                dateString = displayDate.ToString("ddd");
+                dateString = displayDate.ToString("ddd", culture);
             }
             else if (!startDate.HasValue)
             {
@@ -397,9 +396,10 @@ public static class TimeUtilities
             return string.Empty;
         }
 
-        // The format has no days field, so durations of a day or more drop the days; for example,
-        // 25 hours shows as 01:00:00.
-        return duration.ToString(duration < TimeSpan.FromHours(1) ? @"mm\:ss" : @"hh\:mm\:ss", culture);
+        // Durations of a day or more put the days in front; for example, 25 hours shows as
+        // 1.01:00:00.
+        return duration.ToString(duration < TimeSpan.FromHours(1) ? @"mm\:ss" :
+            duration < TimeSpan.FromDays(1) ? @"hh\:mm\:ss" : @"d\.hh\:mm\:ss", culture);
     }
 
     /// <summary>

@@ -43,10 +43,10 @@ public static class TimeUtilities {
             return Resources.NoStartAndEndDate;
 
         string fullDateFormat = CultureInfo.CurrentCulture.DateTimeFormat.LongDatePattern;
-        // Without the day of week, the full month name is stripped as well, which can leave stray
-        // separators from the culture pattern.
+        // Without the day of week, the month name is abbreviated as well; stripping the day of week
+        // can leave stray separators from the culture pattern.
         if (!includeDayOfWeek)
-            fullDateFormat = fullDateFormat.Replace("dddd", "").Replace("MMMM", "");
+            fullDateFormat = fullDateFormat.Replace("dddd", "").Replace("MMMM", "MMM");
 
         string start = Resources.NoStartDate, end = Resources.NoEndDate;
         if (startDate is { } start2 && !noStartDate)
@@ -107,19 +107,18 @@ public static class TimeUtilities {
                 string pattern = culture.DateTimeFormat.MonthDayPattern;
 
                 pattern = pattern.Replace("MMMM", "MMM"); // Replace the full month with an abbreviation.
-                datePrefix = displayDate.ToString(pattern);
+                datePrefix = displayDate.ToString(pattern, culture);
             }
         } else if (daysApart == 1) {
-            int startDayOfYear = startDate?.DayOfYear ?? referenceDate.DayOfYear;
-            // Day-of-year is compared without the year, so one day apart across a new year reads
-            // the wrong way round.
-            if (displayDate.DayOfYear < startDayOfYear) {
+            DateTime startDay = (startDate ?? referenceDate).Date;
+            // Whole dates are compared, so one day apart across a new year reads the right way round.
+            if (displayDate.Date < startDay) {
                 datePrefix = Resources.Yesterday;
-            } else if (displayDate.DayOfYear > startDayOfYear) {
+            } else if (displayDate.Date > startDay) {
                 datePrefix = Resources.Tomorrow;
             }
         } else if (displayDate.DayOfYear != (startDate?.DayOfYear ?? referenceDate.DayOfYear)) {
-            datePrefix = displayDate.ToString("dddd");
+            datePrefix = displayDate.ToString("dddd", culture);
         } else if (startDate == null) {
             datePrefix = Resources.Today;
         }
@@ -147,10 +146,11 @@ public static class TimeUtilities {
     }
 
     public static string FormatDuration(TimeSpan duration, CultureInfo culture) {
-        // Negative durations show as empty text; the hour field wraps after 24 hours because "hh"
-        // is the hours component only.
+        // Negative durations show as empty text; "hh" is the hours component only, so a day or
+        // more puts the days in front.
         return duration.TotalMilliseconds < 0 ? string.Empty :
-            duration.ToString(duration >= TimeSpan.FromHours(1) ? "hh\\:mm\\:ss" : "mm\\:ss", culture);
+            duration.ToString(duration >= TimeSpan.FromDays(1) ? "d\\.hh\\:mm\\:ss" :
+                duration >= TimeSpan.FromHours(1) ? "hh\\:mm\\:ss" : "mm\\:ss", culture);
     }
 
     public static string FormatDate(DateTime time) {
