@@ -381,7 +381,7 @@ namespace M3PGbReJyExVbjFf3Tk {
 
                 destination.Close();
                 cs.Close();
-                return destination;
+                return new System.IO.MemoryStream(destination.ToArray());
             } catch { }
             return null;
         }
